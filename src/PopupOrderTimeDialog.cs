@@ -15,8 +15,8 @@ using Java.Interop;
 namespace DeliveryMobile
 {
     /// <summary>
-    /// Modal picker for the time of an order; the date part of the starting value is kept and only
-    /// hour and minute are chosen.
+    /// Modal picker for the time of an order; the date part of the starting value, rounded to five
+    /// minutes, is kept and only hour and minute are chosen.
     /// </summary>
     public class PopupOrderTimeDialog : DialogFragment
     {
@@ -64,8 +64,8 @@ namespace DeliveryMobile
             CancelButton.Text = cancelText.ToUpper();
             ClearButton.Text = clearText?.ToUpper();
 
-            // The picker opens on the rounded value, but the OK handler reads the date from the
-            // unrounded field.
+            // The picker opens on the rounded value, and the OK handler reads the date from it too,
+            // so a start of 23:58 opens on 00:00 of the next day.
             DateTime datetime = dateTime.RoundTo5Minute();
 
             TimePicker.CurrentHour = Java.Lang.Integer.ValueOf(datetime.Hour);
@@ -73,10 +73,10 @@ namespace DeliveryMobile
 
             OkButton.Click += (sender, e) =>
             {
-                // Rebuild from midnight of the starting date plus the picked hour and minute, so
+                // Rebuild from midnight of the rounded date plus the picked hour and minute, so
                 // seconds are dropped; for example, a start of 10 May 14:37:22 with 15:05 picked
                 // gives 10 May 15:05:00.
-                var k = dateTime.Date;
+                var k = datetime.Date;
                 k = k.AddHours((int)TimePicker.CurrentHour);
                 var date = k.AddMinutes((int)TimePicker.CurrentMinute);
                 OnOk?.Invoke(date);

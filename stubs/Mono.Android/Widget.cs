@@ -42,15 +42,14 @@ namespace Android.Widget
 
     /// <summary>
     /// Stands in for Android's DatePicker: holds a date only, kept within MinDate and MaxDate,
-    /// which count milliseconds since 1970-01-01 as Android's do.
+    /// which count milliseconds since 1970-01-01 UTC and are read in the device's time zone as
+    /// Android's are.
     /// </summary>
     public class DatePicker : View
     {
-        static readonly DateTime Epoch = new DateTime(1970, 1, 1);
-
         DateTime date = DateTime.Today;
-        long minDate = (long)(new DateTime(1900, 1, 1) - Epoch).TotalMilliseconds;
-        long maxDate = (long)(new DateTime(2100, 12, 31) - Epoch).TotalMilliseconds;
+        long minDate = new DateTimeOffset(new DateTime(1900, 1, 1)).ToUnixTimeMilliseconds();
+        long maxDate = new DateTimeOffset(new DateTime(2100, 12, 31)).ToUnixTimeMilliseconds();
 
         public DateTime DateTime
         {
@@ -80,8 +79,8 @@ namespace Android.Widget
 
         DateTime Clamp(DateTime value)
         {
-            DateTime min = Epoch.AddMilliseconds(minDate).Date;
-            DateTime max = Epoch.AddMilliseconds(maxDate).Date;
+            DateTime min = DateTimeOffset.FromUnixTimeMilliseconds(minDate).ToLocalTime().Date;
+            DateTime max = DateTimeOffset.FromUnixTimeMilliseconds(maxDate).ToLocalTime().Date;
             return value < min ? min : value > max ? max : value;
         }
     }

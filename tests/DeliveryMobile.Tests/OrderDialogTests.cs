@@ -36,24 +36,36 @@ namespace DeliveryMobile.Tests
         }
 
         [Fact]
-        public void DatePickIsHeldWithinBounds()
+        public void DatePickIsHeldWithinBoundsWestOfUtc()
         {
-            var dialog = new PopupOrderDateDialog("Cancel", "Clear", Start)
+            // West of UTC, a bound counted as UTC would fall on the day before.
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "America/New_York");
+            TimeZoneInfo.ClearCachedData();
+            try
             {
-                MinDate = new DateTime(2026, 12, 10),
-                MaxDate = new DateTime(2026, 12, 18)
-            };
-            DateTime? picked = null;
-            dialog.OnOk += value => picked = value;
-            dialog.Show(new Activity());
-            var picker = dialog.View.FindViewById<DatePicker>(Resource.Id.CardPicker);
+                var dialog = new PopupOrderDateDialog("Cancel", "Clear", Start)
+                {
+                    MinDate = new DateTime(2026, 12, 10),
+                    MaxDate = new DateTime(2026, 12, 18)
+                };
+                DateTime? picked = null;
+                dialog.OnOk += value => picked = value;
+                dialog.Show(new Activity());
+                var picker = dialog.View.FindViewById<DatePicker>(Resource.Id.CardPicker);
 
-            picker.DateTime = new DateTime(2026, 12, 1);
-            Assert.Equal(new DateTime(2026, 12, 10), picker.DateTime);
+                picker.DateTime = new DateTime(2026, 12, 1);
+                Assert.Equal(new DateTime(2026, 12, 10), picker.DateTime);
 
-            picker.DateTime = new DateTime(2026, 12, 25);
-            Press(dialog, Resource.Id.OkButton);
-            Assert.Equal(new DateTime(2026, 12, 18, 9, 30, 0), picked);
+                picker.DateTime = new DateTime(2026, 12, 25);
+                Press(dialog, Resource.Id.OkButton);
+                Assert.Equal(new DateTime(2026, 12, 18, 9, 30, 0), picked);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
 
         [Fact]
@@ -110,7 +122,7 @@ namespace DeliveryMobile.Tests
         }
 
         [Fact]
-        public void TimeRoundsUpPastMidnightYetOkKeepsStartDate()
+        public void TimeRoundsUpPastMidnightAndOkKeepsThatDate()
         {
             var dialog = new PopupOrderTimeDialog("Cancel", "Clear", new DateTime(2026, 12, 14, 23, 58, 0));
             DateTime? picked = null;
@@ -120,7 +132,7 @@ namespace DeliveryMobile.Tests
             var picker = dialog.View.FindViewById<TimePicker>(Resource.Id.TimePicker);
             Assert.Equal((0, 0), ((int)picker.CurrentHour, (int)picker.CurrentMinute));
             Press(dialog, Resource.Id.OkButton);
-            Assert.Equal(new DateTime(2026, 12, 14, 0, 0, 0), picked);
+            Assert.Equal(new DateTime(2026, 12, 15, 0, 0, 0), picked);
         }
 
         [Fact]
