@@ -66,19 +66,19 @@ namespace DeliveryMobile
 
             // The picker opens on the rounded value, and the OK handler reads the date from it too,
             // so a start of 23:58 opens on 00:00 of the next day.
-            DateTime datetime = dateTime.RoundTo5Minute();
+            DateTime roundedDateTime = dateTime.RoundTo5Minute();
 
-            TimePicker.CurrentHour = Java.Lang.Integer.ValueOf(datetime.Hour);
-            TimePicker.CurrentMinute = Java.Lang.Integer.ValueOf(datetime.Minute);
+            TimePicker.CurrentHour = Java.Lang.Integer.ValueOf(roundedDateTime.Hour);
+            TimePicker.CurrentMinute = Java.Lang.Integer.ValueOf(roundedDateTime.Minute);
 
             OkButton.Click += (sender, e) =>
             {
                 // Rebuild from midnight of the rounded date plus the picked hour and minute, so
                 // seconds are dropped; for example, a start of 10 May 14:37:22 with 15:05 picked
                 // gives 10 May 15:05:00.
-                var k = datetime.Date;
-                k = k.AddHours((int)TimePicker.CurrentHour);
-                var date = k.AddMinutes((int)TimePicker.CurrentMinute);
+                var date = roundedDateTime.Date;
+                date = date.AddHours((int)TimePicker.CurrentHour);
+                date = date.AddMinutes((int)TimePicker.CurrentMinute);
                 OnOk?.Invoke(date);
                 Dismiss();
             };
