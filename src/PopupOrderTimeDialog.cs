@@ -128,12 +128,12 @@ namespace DeliveryMobile
     /// </summary>
     public class TimeChangedListener : Java.Lang.Object, TimePicker.IOnTimeChangedListener
     {
-        public delegate void eTimeChanged(TimePicker arg1, int arg2, int arg3);
+        public delegate void eTimeChanged(TimePicker view, int hourOfDay, int minute);
         public event eTimeChanged TimeChanged;
 
-        public void OnTimeChanged(TimePicker arg1, int arg2, int arg3)
+        public void OnTimeChanged(TimePicker view, int hourOfDay, int minute)
         {
-            TimeChanged?.Invoke(arg1, arg2, arg3);
+            TimeChanged?.Invoke(view, hourOfDay, minute);
         }
     }
 }
