@@ -77,20 +77,16 @@ namespace DeliveryMobile
             // DatePicker bounds are milliseconds since 1970-01-01 UTC, so the local wall-clock
             // bound is turned into UTC first. For example, 2 January 1970 00:00 in UTC+1 gives
             // 82 800 000.
-            DateTime unixEpoch = new DateTime(1970, 01, 01);
-
             // The bound is set after DateTime is assigned, so a starting date outside the range is
             // left to the picker's own clamping.
             if (minDate > DateTime.MinValue)
             {
-                long unixTimelocalMin = Convert.ToInt64((minDate.ToUniversalTime() - unixEpoch).TotalMilliseconds);
-                CardPicker.MinDate = unixTimelocalMin;
+                CardPicker.MinDate = Convert.ToInt64((minDate.ToUniversalTime() - DateTime.UnixEpoch).TotalMilliseconds);
             }
 
             if (maxDate < DateTime.MaxValue)
             {
-                long unixTimelocalMax = Convert.ToInt64((maxDate.ToUniversalTime() - unixEpoch).TotalMilliseconds);
-                CardPicker.MaxDate = unixTimelocalMax;
+                CardPicker.MaxDate = Convert.ToInt64((maxDate.ToUniversalTime() - DateTime.UnixEpoch).TotalMilliseconds);
             }
 
             OkButton.Click += (sender, e) => {
